@@ -430,7 +430,7 @@ namespace TeachersBook.Forms
                         Paragraph mark_text = new Paragraph(generatestringmarks() + "\n", normalFont) { Alignment = Element.ALIGN_JUSTIFIED };
                         doc.Add(mark_text);
 
-                        Paragraph line = new Paragraph(new Chunk(new iTextSharp.text.pdf.draw.LineSeparator(0f, 100f, BaseColor.BLACK, Element.ALIGN_LEFT, 1)));
+                        Paragraph line = new Paragraph(new Chunk(new iTextSharp.text.pdf.draw.LineSeparator(0f, 100f, BaseColor.Black, Element.ALIGN_LEFT, 1)));
                         doc.Add(line);
                         Paragraph sectiontitle = new Paragraph("\nБелешке наставника: \n", sectionsubtitleFont) { Alignment = Element.ALIGN_LEFT };
                         doc.Add(sectiontitle);
