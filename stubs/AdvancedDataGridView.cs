@@ -50,6 +50,15 @@ namespace ADGV
             SortStringChanged?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// Mono's DataGridView takes Delete here, so that the KeyDown event that the forms handle
+        /// never comes; the key goes on to OnKeyDown, as it does in the framework's grid.
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            return keyData != Keys.Delete && base.ProcessDialogKey(keyData);
+        }
+
         protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
         {
             base.OnCellMouseClick(e);
