@@ -127,7 +127,8 @@ namespace TeachersBook.AppDataTableAdapters
         }
 
         /// <summary>
-        /// Writes the edited and the deleted rows back, each by its ID, and accepts the changes.
+        /// Writes the edited and the deleted rows back, each by its ID, and accepts each row's
+        /// changes once it is written.
         /// </summary>
         public int Update(DataTable dataTable)
         {
@@ -135,9 +136,8 @@ namespace TeachersBook.AppDataTableAdapters
             using (OleDbConnection con = new OleDbConnection(connstring))
             {
                 con.Open();
-                foreach (DataRow row in dataTable.Rows)
+                foreach (DataRow row in dataTable.Select(null, null, DataViewRowState.ModifiedCurrent | DataViewRowState.Deleted))
                 {
-                    if (row.RowState != DataRowState.Modified && row.RowState != DataRowState.Deleted) continue;
                     OleDbCommand cmd = new OleDbCommand("DELETE FROM " + tableName + " WHERE ID = ?", con);
                     if (row.RowState == DataRowState.Modified)
                     {
@@ -152,9 +152,9 @@ namespace TeachersBook.AppDataTableAdapters
                     }
                     cmd.Parameters.AddWithValue("?", row["ID", DataRowVersion.Original]);
                     written += cmd.ExecuteNonQuery();
+                    row.AcceptChanges();
                 }
             }
-            dataTable.AcceptChanges();
             return written;
         }
     }
