@@ -127,7 +127,7 @@ namespace TeachersBook.Tests
 
         protected static void Invoke(Control control, string method, params object[] arguments)
         {
-            typeof(DataGridView).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, arguments);
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, arguments);
             Application.DoEvents();
         }
 
