@@ -226,7 +226,7 @@ namespace TeachersBook.Forms
                 Cursor.Current = Cursors.WaitCursor;
 
                 // "Selected" has no DataPropertyName, so it has no Ocene field to write.
-                if (advancedDataGridView.CurrentCell.OwningColumn.Name != "Selected")  //file batch print selection - skip automatic update
+                if (advancedDataGridView.Columns[e.ColumnIndex].Name != "Selected")  //file batch print selection - skip automatic update
                 {
                     using (OleDbConnection c = new OleDbConnection(connstring))
                     {
