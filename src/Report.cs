@@ -192,7 +192,7 @@ namespace TeachersBook.Forms
                 Cursor.Current = Cursors.WaitCursor;
                 // Selected has no database column and only marks rows for the text, so changes to
                 // it are not saved.
-                if (advancedDataGridView.CurrentCell.OwningColumn.Name != "Selected")
+                if (advancedDataGridView.Columns[e.ColumnIndex].Name != "Selected")
                 {
                     using (OleDbConnection con = new OleDbConnection(connstring))
                     {
