@@ -72,19 +72,21 @@ namespace TeachersBook.Tests
         }
 
         [Fact]
-        public void CreateAndCopyForABoyWithNoLeavesTheDiaryAlone()
+        public void SelectAllAndCreateAndCopyForABoyWithNoLeaveTheMarksAlone()
         {
             Mark(2, "2024-03-02", questions: "Марково");
+            Mark(2, "2024-03-03", questions: "Друго Марково");
             Choose("Николић Марко");
             Click(screen, "btn_show");
+            grid.CurrentCell = grid.Rows[0].Cells["Datum"];
             Click(screen, "btn_SelectAll");
 
             Dialogs.Answers.Enqueue("No");
             Click(screen, "btn_copy");
 
             Assert.Contains(" Марко је праћен у остваривању", Field<TextBox>(screen, "txt_copy").Text);
-            Assert.Contains("1. Оцењивана активност: Усмено;", Field<TextBox>(screen, "txt_copy").Text);
-            Assert.Equal(false, Sql("SELECT EvidentiranoUDnevnik FROM Ocene").Single()[0]);
+            Assert.Contains("2. Оцењивана активност: Усмено; Исходи: Сабира разломке; Питања / задаци: Друго Марково;", Field<TextBox>(screen, "txt_copy").Text);
+            Assert.Equal(new object[] { "2024-03-02 00:00:00 0", "2024-03-03 00:00:00 0" }, Sql("SELECT Datum || ' ' || EvidentiranoUDnevnik FROM Ocene ORDER BY ID").Select(r => r[0]));
         }
 
         [Fact]
