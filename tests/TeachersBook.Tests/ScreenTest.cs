@@ -104,7 +104,7 @@ namespace TeachersBook.Tests
         }
 
         /// <summary>
-        /// Types the text into the control, one keystroke's change at a time as the box sees it.
+        /// Puts the text into the control as a whole, which raises its TextChanged once.
         /// </summary>
         protected static void Type(Form form, string box, string text)
         {
