@@ -81,6 +81,8 @@ namespace TeachersBook.Forms
                 {
                     oceneBindingSource.RemoveCurrent();
                 }
+                // The row is removed above or kept, so the grid must not delete the selected rows too.
+                e.Handled = true;
             }
             // This runs after every key, not only Delete; with no pending row changes Update
             // writes nothing.

@@ -443,6 +443,8 @@ namespace TeachersBook.Forms
                 {
                     this.oceneBindingSource.RemoveCurrent();
                 }
+                // The row is removed above or kept, so the grid must not delete the selected rows too.
+                e.Handled = true;
             }
 
             Cursor.Current = Cursors.WaitCursor;

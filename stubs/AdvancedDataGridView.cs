@@ -59,6 +59,15 @@ namespace ADGV
             return keyData != Keys.Delete && base.ProcessDialogKey(keyData);
         }
 
+        /// <summary>
+        /// Mono's grid goes on to its own handling of the key, such as deleting the selected rows,
+        /// even when a KeyDown handler has set Handled; the framework's grid stops there.
+        /// </summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            return e.Handled || base.ProcessDataGridViewKey(e);
+        }
+
         protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
         {
             base.OnCellMouseClick(e);

@@ -26,10 +26,13 @@ namespace TeachersBook.Tests
             EditCell(grid, RowOf(grid, "pitanjaDataGridViewTextBoxColumn", "Друго").Cells["pitanjaDataGridViewTextBoxColumn"], "Исправљено");
             Assert.Equal("Исправљено", Sql("SELECT Pitanja FROM Ocene WHERE ID = 2").Single()[0]);
 
-            grid.CurrentCell = RowOf(grid, "pitanjaDataGridViewTextBoxColumn", "Прво").Cells[1];
+            DataGridViewRow first = RowOf(grid, "pitanjaDataGridViewTextBoxColumn", "Прво");
+            grid.CurrentCell = first.Cells[1];
+            first.Selected = true;
             Dialogs.Answers.Enqueue("No");
             Invoke(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
             Assert.Equal(3, Sql("SELECT ID FROM Ocene").Count);
+            Assert.Equal(3, Shown().Length);
 
             Dialogs.Answers.Enqueue("Yes");
             Invoke(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));

@@ -110,11 +110,15 @@ namespace TeachersBook.Tests
             EditCell(grid, RowOf(grid, "pitanjaDataGridViewTextBoxColumn", "Друго").Cells["pitanjaDataGridViewTextBoxColumn"], "Исправљено");
             Assert.Equal("Исправљено", Sql("SELECT Pitanja FROM Ocene WHERE ID = 2").Single()[0]);
 
-            grid.CurrentCell = RowOf(grid, "pitanjaDataGridViewTextBoxColumn", "Прво").Cells[1];
+            DataGridViewRow first = RowOf(grid, "pitanjaDataGridViewTextBoxColumn", "Прво");
+            grid.CurrentCell = first.Cells[1];
+            first.Selected = true;
+            Invoke(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+            Assert.Equal(2, grid.Rows.Count);
             Dialogs.Answers.Enqueue("Yes");
             Invoke(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
             Assert.Equal(new object[] { 2L }, Sql("SELECT ID FROM Ocene").Select(r => r[0]));
-            Assert.Equal(new[] { "Да ли сте сигурни да желите да обришете овај ред?" }, Dialogs.Messages);
+            Assert.Equal(new[] { "Да ли сте сигурни да желите да обришете овај ред?", "Да ли сте сигурни да желите да обришете овај ред?" }, Dialogs.Messages);
         }
     }
 }
