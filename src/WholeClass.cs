@@ -221,9 +221,13 @@ namespace TeachersBook.Forms
             this.nivoOceneTableAdapter.Fill(this.appData.NivoOcene);
             this.nacinIspitivanjaTableAdapter.Fill(this.appData.NacinIspitivanja);
             this.tipOceneTableAdapter.Fill(this.appData.TipOcene);
+            // Filling the subjects selects the first one before a grade can be entered, so the
+            // subject handler waits until none is selected.
+            this.cbx_predmet.SelectedIndexChanged -= this.cbx_predmet_SelectedIndexChanged;
             this.predmetTableAdapter.Fill(this.appData.Predmet);
             // No subject is preselected, so saving is refused until the teacher picks one.
             cbx_predmet.SelectedIndex = -1;
+            this.cbx_predmet.SelectedIndexChanged += this.cbx_predmet_SelectedIndexChanged;
             // This format applies because the picker's Format is set to Custom.
             dt_datum.CustomFormat = "dd. MM. yyyy.";
             dt_datum.Value = DateTime.Now;
@@ -495,8 +499,8 @@ namespace TeachersBook.Forms
             foreach (DataGridViewRow row in dgv_students.Rows)
             {
                 // Ocena is not bound to the student table, so its value stays null until a mark is
-                // picked. Rows left null are skipped.
-                if (row.Cells["Ocena"].Value != null)
+                // picked. Rows left null, or set to the blank choice, are skipped.
+                if (row.Cells["Ocena"].Value != null && row.Cells["Ocena"].FormattedValue.ToString() != "")
                 {
                     ocena++;
                 }
@@ -524,7 +528,7 @@ namespace TeachersBook.Forms
                     string cmdVals = ") VALUES (";
                     string cmdEnd = ")";
 
-                    if (row.Cells["Ocena"].Value != null)
+                    if (row.Cells["Ocena"].Value != null && row.Cells["Ocena"].FormattedValue.ToString() != "")
                     {
                         // One command serves every student, so its parameters are cleared per row.
                         // They are then added in the same order as their columns are appended to

@@ -13,7 +13,6 @@ namespace TeachersBook.Tests
         public WholeClassTests()
         {
             screen = OpenFromMain<WholeClass>("btn_wholeclass");
-            Dialogs.Messages.Clear();
         }
 
         private ComboBox Box(string name) => Field<ComboBox>(screen, name);
@@ -72,6 +71,7 @@ namespace TeachersBook.Tests
             ChooseClassAndLesson();
             Grade("Јовановић Ана", "Одличан (5)");
             Grade("Илић Петар", "Добар (3)");
+            Grade("Николић Марко", "");
 
             Click(screen, "btn_save");
 
@@ -82,6 +82,8 @@ namespace TeachersBook.Tests
         [Fact]
         public void SaveRefusesWithoutSubjectNumbersOrMarks()
         {
+            Box("cbx_predmet").SelectedIndex = 0;
+            Box("cbx_predmet").SelectedIndex = -1;
             Type(screen, "txt_razred", "5");
             Type(screen, "txt_odeljenje", "1");
             Grade("Јовановић Ана", "Одличан (5)");
@@ -94,7 +96,7 @@ namespace TeachersBook.Tests
             Type(screen, "txt_odeljenje", "1");
             Click(screen, "btn_save");
 
-            Assert.Equal(new[] { "Молим одаберите предмет", "Молим унесите цифре за разред и одељење", "Молим оцените ученика" }, Dialogs.Messages);
+            Assert.Equal(new[] { "Неопходно је да се одабере разред", "Молим одаберите предмет", "Молим унесите цифре за разред и одељење", "Молим оцените ученика" }, Dialogs.Messages);
             Assert.Empty(Sql("SELECT ID FROM Ocene"));
         }
 
