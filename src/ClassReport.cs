@@ -97,10 +97,12 @@ namespace TeachersBook.Forms
                     else
                     {
                         MessageBox.Show("Молим унестите разред и одељење", "Статистика одељења", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
                 }
                 catch (Exception ex2)
                 {
+                    con.Close();
                     MessageBox.Show(ex2.ToString(), "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
@@ -182,6 +184,7 @@ namespace TeachersBook.Forms
                 }
                 catch (Exception ex3)
                 {
+                    con.Close();
                     MessageBox.Show(ex3.ToString(), "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }

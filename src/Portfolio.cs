@@ -174,6 +174,7 @@ namespace TeachersBook.Forms
             }
             catch (Exception e)
             {
+                con.Close();
                 MessageBox.Show(e.ToString(), "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -465,8 +466,8 @@ namespace TeachersBook.Forms
                 cbx_ucenik.SelectedIndex = cbx_ucenik.SelectedIndex + 1;
 
 
-            // With no pupil selected, the first one is chosen.
-            if (cbx_ucenik.SelectedIndex == -1)
+            // With no pupil selected, the first one is chosen, if the list has any.
+            if (cbx_ucenik.SelectedIndex == -1 && cbx_ucenik.Items.Count > 0)
                 cbx_ucenik.SelectedIndex = 0;
 
         }

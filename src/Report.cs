@@ -165,6 +165,7 @@ namespace TeachersBook.Forms
             }
             catch (Exception exc)
             {
+                con.Close();
                 MessageBox.Show(exc.ToString(), "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
@@ -261,6 +262,12 @@ namespace TeachersBook.Forms
 
         private void btn_copy_Click(object sender, EventArgs e)
         {
+            // The text names the chosen pupil, so there must be one.
+            if (cbx_ucenik.SelectedIndex < 0)
+            {
+                MessageBox.Show("Молим прво попуните сва неопходна поља", "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
             txt_copy.Text = generatestringmarks();
             Clipboard.SetText(txt_copy.Text);
             if (MessageBox.Show("Да ли желите да за све одабране редове обележите да су евидентирани у дневнику рада?", "Евидентирано у двенику рада", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
@@ -291,8 +298,8 @@ namespace TeachersBook.Forms
         {
             // Moves to the next pupil but stops at the last one. The marks are not reloaded.
             if (cbx_ucenik.SelectedIndex >= 0 && cbx_ucenik.SelectedIndex < cbx_ucenik.Items.Count - 1) cbx_ucenik.SelectedIndex = (cbx_ucenik.SelectedIndex + 1);
-            // When no pupil is chosen, the first one is taken.
-            if (cbx_ucenik.SelectedIndex == -1) cbx_ucenik.SelectedIndex = 0;
+            // When no pupil is chosen, the first one is taken, if the list has any.
+            if (cbx_ucenik.SelectedIndex == -1 && cbx_ucenik.Items.Count > 0) cbx_ucenik.SelectedIndex = 0;
         }
 
         private void btn_SelectAll_Click(object sender, EventArgs e)

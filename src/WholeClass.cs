@@ -184,6 +184,7 @@ namespace TeachersBook.Forms
             }
             catch (Exception ex)
             {
+                con.Close();
                 MessageBox.Show(ex.ToString(), "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -630,6 +631,7 @@ namespace TeachersBook.Forms
                                     }
                                     catch (Exception ex)
                                     {
+                                        con.Close();
                                         MessageBox.Show(ex.ToString(), "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     }
 
@@ -650,6 +652,7 @@ namespace TeachersBook.Forms
                                 }
                                 catch (Exception ex)
                                 {
+                                    con.Close();
                                     MessageBox.Show(ex.ToString(), "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
 
@@ -668,6 +671,7 @@ namespace TeachersBook.Forms
                             }
                             catch (Exception ex)
                             {
+                                con.Close();
                                 MessageBox.Show(ex.ToString(), "Грешка", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
 

@@ -40,6 +40,22 @@ namespace TeachersBook.Tests
         }
 
         [Fact]
+        public void ShowGoesOnAfterAClassTooLargeForTheList()
+        {
+            LargeClass();
+            Type(screen, "txt_razred", "7");
+            Type(screen, "txt_odeljenje", "1");
+            Click(screen, "btn_show");
+            Assert.Contains("IndexOutOfRangeException", Dialogs.Messages.Single());
+
+            Type(screen, "txt_razred", "5");
+            Click(screen, "btn_show");
+
+            Assert.Single(Dialogs.Messages);
+            Assert.Equal(3, Field<DataGridView>(screen, "advancedDataGridView").Rows.Count);
+        }
+
+        [Fact]
         public void ShowWithoutGradeOrSectionShowsItsMessage()
         {
             Mark(1, "2024-03-01");

@@ -85,6 +85,14 @@ namespace TeachersBook.Tests
         }
 
         [Fact]
+        public void NextInAnEmptyClassChoosesNone()
+        {
+            Type(screen, "txt_razred", "9");
+            Invoke(screen, "OnKeyDown", new KeyEventArgs(Keys.F5));
+            Assert.Equal(-1, Field<ComboBox>(screen, "cbx_ucenik").SelectedIndex);
+        }
+
+        [Fact]
         public void TickingTheDiaryColumnSavesIt()
         {
             marks.CurrentCell = RowOf(marks, "Pitanja", "Неодабрано").Cells["EvidentiranoUDnevnik"];

@@ -106,12 +106,19 @@ namespace TeachersBook.Tests
         }
 
         [Fact]
-        public void NextStopsAtTheLastPupilAndShowNeedsAPupil()
+        public void NextStopsAtTheLastPupilAndShowAndCopyNeedAPupil()
         {
             Click(screen, "btn_show");
-            Assert.Equal(new[] { "Молим прво попуните сва неопходна поља" }, Dialogs.Messages);
+            Click(screen, "btn_copy");
+            Assert.Equal(new[] { "Молим прво попуните сва неопходна поља", "Молим прво попуните сва неопходна поља" }, Dialogs.Messages);
 
             var pupils = Field<ComboBox>(screen, "cbx_ucenik");
+            Type(screen, "txt_razred", "9");
+            Invoke(screen, "OnKeyDown", new KeyEventArgs(Keys.F5));
+            Assert.Equal(-1, pupils.SelectedIndex);
+            LargeClass();
+            Type(screen, "txt_razred", "7");
+            Type(screen, "txt_razred", "5");
             Assert.Equal(3, pupils.Items.Count);
             foreach (int expected in new[] { 0, 1, 2, 2 })
             {

@@ -82,6 +82,15 @@ namespace TeachersBook.Tests
         }
 
         /// <summary>
+        /// Adds class 7-1 of 101 pupils, one more than the screens' pupil lists hold.
+        /// </summary>
+        protected void LargeClass()
+        {
+            Sql("WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 101) " +
+                "INSERT INTO Ucenik (Ime, Prezime, Razred, Odeljenje, IDpol) SELECT 'Ученик', i, 7, 1, 1 FROM n");
+        }
+
+        /// <summary>
         /// Opens the main window and, through its button, the screen of type T.
         /// </summary>
         protected T OpenFromMain<T>(string button) where T : Form

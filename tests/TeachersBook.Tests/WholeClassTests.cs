@@ -101,6 +101,18 @@ namespace TeachersBook.Tests
         }
 
         [Fact]
+        public void PupilsLoadAfterAClassTooLargeForTheList()
+        {
+            LargeClass();
+            Type(screen, "txt_razred", "7");
+            Type(screen, "txt_odeljenje", "1");
+            Type(screen, "txt_razred", "5");
+
+            Assert.Single(Dialogs.Messages);
+            Assert.Equal(3, Field<DataGridView>(screen, "dgv_students").Rows.Count);
+        }
+
+        [Fact]
         public void LowerGridSavesEditsAndDeletionsAndF5Reloads()
         {
             Mark(1, "2024-03-05", questions: "Прво");
