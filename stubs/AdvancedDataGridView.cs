@@ -68,6 +68,21 @@ namespace ADGV
             return e.Handled || base.ProcessDataGridViewKey(e);
         }
 
+        /// <summary>
+        /// A click on a row's header makes that row current, as in the framework's grid, so that the
+        /// forms' Delete removes the row that is shown selected; Mono's grid selects the row and
+        /// keeps the old current row.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            if (e.Button != MouseButtons.Left || hit.Type != DataGridViewHitTestType.RowHeader) return;
+            List<DataGridViewRow> selected = SelectedRows.Cast<DataGridViewRow>().ToList();
+            CurrentCell = Rows[hit.RowIndex].Cells[Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index];
+            foreach (DataGridViewRow row in selected) row.Selected = true;
+        }
+
         protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
         {
             base.OnCellMouseClick(e);
