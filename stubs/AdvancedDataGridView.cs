@@ -69,12 +69,14 @@ namespace ADGV
         }
 
         /// <summary>
-        /// A click on a row's header makes that row current, as in the framework's grid, so that the
-        /// forms' Delete removes the row that is shown selected; Mono's grid selects the row and
-        /// keeps the old current row.
+        /// As in the framework's grid, a click takes the focus (Mono's grid gets no keys after a
+        /// message box until another control has had it), and a click on a row's header makes that
+        /// row current, so that the forms' Delete removes the row that is shown selected (Mono's grid
+        /// selects the row and keeps the old current row).
         /// </summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            if (!ContainsFocus) Focus();
             base.OnMouseDown(e);
             HitTestInfo hit = HitTest(e.X, e.Y);
             if (e.Button != MouseButtons.Left || hit.Type != DataGridViewHitTestType.RowHeader) return;
