@@ -223,7 +223,7 @@ namespace TeachersBook.Forms
             this.nacinIspitivanjaTableAdapter.Fill(this.appData.NacinIspitivanja);
             this.tipOceneTableAdapter.Fill(this.appData.TipOcene);
             // Filling the subjects selects the first one before a grade can be entered, so the
-            // subject handler waits until none is selected.
+            // subject handler is left out until that selection is cleared.
             this.cbx_predmet.SelectedIndexChanged -= this.cbx_predmet_SelectedIndexChanged;
             this.predmetTableAdapter.Fill(this.appData.Predmet);
             // No subject is preselected, so saving is refused until the teacher picks one.
