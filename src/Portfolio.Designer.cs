@@ -628,7 +628,7 @@ namespace TeachersBook.Forms
             this.adgvNotes.Size = new System.Drawing.Size(1045, 171);
             this.adgvNotes.TabIndex = 54;
             this.adgvNotes.TimeFilter = false;
-            this.advancedDataGridView.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.adgvNotes_CellValueChanged);
+            this.advancedDataGridView.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.advancedDataGridView_CellValueChanged);
             // 
             // Odaberi
             // 

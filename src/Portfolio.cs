@@ -220,7 +220,7 @@ namespace TeachersBook.Forms
             populatemarks();
         }
 
-        private void adgvNotes_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        private void advancedDataGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (advancedDataGridView.CurrentRow != null)
             {
