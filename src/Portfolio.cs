@@ -148,13 +148,13 @@ namespace TeachersBook.Forms
         {
             try
             {
-                int id1;
-                int id2;
-                if (int.TryParse(txt_razred.Text, out id1) && int.TryParse(txt_odeljenje.Text, out id2))
+                int razred;
+                int odeljenje;
+                if (int.TryParse(txt_razred.Text, out razred) && int.TryParse(txt_odeljenje.Text, out odeljenje))
                 {
                     OleDbCommand cmd = new OleDbCommand("SELECT * FROM Ucenik WHERE Razred = ? AND Odeljenje = ? ORDER BY Prezime, Ime ASC", con);
-                    cmd.Parameters.AddWithValue("?", id1);
-                    cmd.Parameters.AddWithValue("?", id2);
+                    cmd.Parameters.AddWithValue("?", razred);
+                    cmd.Parameters.AddWithValue("?", odeljenje);
                     con.Open();
 
                     OleDbDataReader reader = cmd.ExecuteReader();
@@ -275,9 +275,9 @@ namespace TeachersBook.Forms
 
                 while (reader.Read())
                 {
-                    int id1;
-                    int.TryParse(reader["IDpol"].ToString(), out id1);
-                    if (id1 == 1) rslt = false;
+                    int pol;
+                    int.TryParse(reader["IDpol"].ToString(), out pol);
+                    if (pol == 1) rslt = false;
                 }
                 c.Close();
             }

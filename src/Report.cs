@@ -32,11 +32,11 @@ namespace TeachersBook.Forms
                 OleDbCommand command1 = new OleDbCommand("SELECT IDpol FROM Ucenik WHERE ID= @parameter", con);
                 command1.Parameters.AddWithValue("@parameter", IDU[cbx_ucenik.SelectedIndex]);
                 con.Open();
-                OleDbDataReader da = command1.ExecuteReader();
-                while (da.Read())
+                OleDbDataReader dr = command1.ExecuteReader();
+                while (dr.Read())
                 {
                     int pol;
-                    Int32.TryParse(da["IDpol"].ToString(), out pol);
+                    Int32.TryParse(dr["IDpol"].ToString(), out pol);
                     if (pol == 1) result = false;
                 }
                 con.Close();
@@ -139,25 +139,25 @@ namespace TeachersBook.Forms
             {
                 // This runs on every keystroke. Until both boxes hold whole numbers, the pupil
                 // list keeps its previous contents.
-                if (Int32.TryParse(txt_razred.Text, out int result1) && Int32.TryParse(txt_odeljenje.Text, out int result2))
+                if (Int32.TryParse(txt_razred.Text, out int razred) && Int32.TryParse(txt_odeljenje.Text, out int odeljenje))
                 {
                     OleDbCommand cmd = new OleDbCommand("SELECT * FROM Ucenik WHERE Razred= @razred AND Odeljenje= @odeljenje ORDER BY Prezime, Ime ASC", con);
                     // Like @ucenik/@predmet elsewhere, these bind by position, so @razred must be
                     // added before @odeljenje.
-                    cmd.Parameters.AddWithValue("@razred", result1);
-                    cmd.Parameters.AddWithValue("@odeljenje", result2);
+                    cmd.Parameters.AddWithValue("@razred", razred);
+                    cmd.Parameters.AddWithValue("@odeljenje", odeljenje);
                     con.Open();
-                    OleDbDataReader da = cmd.ExecuteReader();
+                    OleDbDataReader dr = cmd.ExecuteReader();
                     cbx_ucenik.Items.Clear();
                     int at = 0;
-                    while (da.Read())
+                    while (dr.Read())
                     {
-                        string s = (da["Prezime"].ToString()) + " " + (da["Ime"].ToString());
+                        string s = (dr["Prezime"].ToString()) + " " + (dr["Ime"].ToString());
                         cbx_ucenik.Items.Add(s);
                         // Item i of cbx_ucenik matches IDU[i] and imena[i]. Other methods rely on
                         // this and look pupils up by SelectedIndex.
-                        IDU[at] = da["ID"].ToString();
-                        imena[at] = da["Ime"].ToString();
+                        IDU[at] = dr["ID"].ToString();
+                        imena[at] = dr["Ime"].ToString();
                         at++;
                     }
                     con.Close();
