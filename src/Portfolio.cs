@@ -395,9 +395,9 @@ namespace TeachersBook.Forms
         private void btn_pdf_Click(object sender, EventArgs e)
         {
             //Portfolio printing
-            using (SaveFileDialog SaveFileDialog = new SaveFileDialog { Filter = "PDF file|*.pdf", ValidateNames = true })
+            using (SaveFileDialog saveFileDialog = new SaveFileDialog { Filter = "PDF file|*.pdf", ValidateNames = true })
             {
-                if (SaveFileDialog.ShowDialog() == DialogResult.OK)
+                if (saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     Cursor.Current = Cursors.WaitCursor;
                     Document doc = new Document(PageSize.A4);
@@ -405,7 +405,7 @@ namespace TeachersBook.Forms
                     try
                     {
                         // FileMode.Create overwrites an existing file with the same name.
-                        PdfWriter.GetInstance(doc, new FileStream(SaveFileDialog.FileName, FileMode.Create));
+                        PdfWriter.GetInstance(doc, new FileStream(saveFileDialog.FileName, FileMode.Create));
 
                         // iTextSharp's built-in fonts do not cover Cyrillic, so Arial is loaded
                         // from the system fonts folder, embedded with Identity-H encoding. If the
