@@ -74,8 +74,7 @@ namespace TeachersBook.Forms
         {
             if (e.KeyCode == Keys.Delete)
             {
-                DialogResult selectedButton;
-                selectedButton = MessageBox.Show("Да ли сте сигурни да желите да обришете овај ред?", "Брисање", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult selectedButton = MessageBox.Show("Да ли сте сигурни да желите да обришете овај ред?", "Брисање", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                 if (selectedButton == System.Windows.Forms.DialogResult.Yes)
                 {

@@ -233,10 +233,9 @@ namespace TeachersBook.Forms
                     {
 
                         c.Open();
-                        string sql = "";
                         // The column name goes into the SQL text because identifiers cannot be
                         // parameters, so grid column Names must equal Ocene field names.
-                        sql = "UPDATE Ocene SET " + advancedDataGridView.CurrentCell.OwningColumn.Name + " = ? WHERE ID = ?";
+                        string sql = "UPDATE Ocene SET " + advancedDataGridView.CurrentCell.OwningColumn.Name + " = ? WHERE ID = ?";
                         OleDbCommand cmd = new OleDbCommand(sql, c);
                         // The checkbox value keeps its boolean type for the diary field. Other
                         // values are sent as text.
@@ -325,9 +324,7 @@ namespace TeachersBook.Forms
 
         private string generatestringnotes()
         {
-            string text2write;
-
-            text2write = "";
+            string text2write = "";
             int count = 1;
 
             foreach (DataGridViewRow row in adgvNotes.Rows)

@@ -80,7 +80,7 @@ namespace TeachersBook.Forms
                     da.Fill(dt);
                     // A fresh table replaces the grid source, so every tick in the unbound
                     // Selected column is cleared.
-                    advancedDataGridView.DataSource = (dt);
+                    advancedDataGridView.DataSource = dt;
                     advancedDataGridView.Refresh();
                 }
             }
@@ -92,10 +92,10 @@ namespace TeachersBook.Forms
 
         private void initialiseDate()
         {
-            dt_datumDo.CustomFormat = ("dd. MM. yyyy.");
-            dt_datumDo.Value = (System.DateTime.Now);
+            dt_datumDo.CustomFormat = "dd. MM. yyyy.";
+            dt_datumDo.Value = System.DateTime.Now;
 
-            dt_datumOd.CustomFormat = ("dd. MM. yyyy.");
+            dt_datumOd.CustomFormat = "dd. MM. yyyy.";
             // The start date is one month before today, with the day clamped to the shorter month.
             // For example, 31 March becomes 28 or 29 February, and 15 January 2021 becomes 15
             // December 2020.
@@ -112,7 +112,7 @@ namespace TeachersBook.Forms
                 year = System.DateTime.Now.Year - 1;
             }
             DateTime dd = new DateTime(year, month, Math.Min(day, DateTime.DaysInMonth(year, month)));
-            dt_datumOd.Value = (dd);
+            dt_datumOd.Value = dd;
         }
 
         /// <summary>
@@ -152,7 +152,7 @@ namespace TeachersBook.Forms
                     int at = 0;
                     while (dr.Read())
                     {
-                        string s = (dr["Prezime"].ToString()) + " " + (dr["Ime"].ToString());
+                        string s = dr["Prezime"].ToString() + " " + dr["Ime"].ToString();
                         cbx_ucenik.Items.Add(s);
                         // Item i of cbx_ucenik matches IDU[i] and imena[i]. Other methods rely on
                         // this and look pupils up by SelectedIndex.
@@ -198,10 +198,9 @@ namespace TeachersBook.Forms
                     using (OleDbConnection con = new OleDbConnection(connstring))
                     {
                         con.Open();
-                        string query = "";
                         // The grid column Name is used as the Ocene column name. Of the bound
                         // columns, only EvidentiranoUDnevnik is left editable in the designer.
-                        query = "UPDATE Ocene SET " + advancedDataGridView.CurrentCell.OwningColumn.Name + " = @value WHERE ID = @id";
+                        string query = "UPDATE Ocene SET " + advancedDataGridView.CurrentCell.OwningColumn.Name + " = @value WHERE ID = @id";
                         OleDbCommand cmd = new OleDbCommand(query, con);
                         // The diary flag is passed as its boolean value; any other column is sent
                         // as text.
@@ -297,7 +296,7 @@ namespace TeachersBook.Forms
         private void cmd_next_Click(object sender, EventArgs e)
         {
             // Moves to the next pupil but stops at the last one. The marks are not reloaded.
-            if (cbx_ucenik.SelectedIndex >= 0 && cbx_ucenik.SelectedIndex < cbx_ucenik.Items.Count - 1) cbx_ucenik.SelectedIndex = (cbx_ucenik.SelectedIndex + 1);
+            if (cbx_ucenik.SelectedIndex >= 0 && cbx_ucenik.SelectedIndex < cbx_ucenik.Items.Count - 1) cbx_ucenik.SelectedIndex = cbx_ucenik.SelectedIndex + 1;
             // When no pupil is chosen, the first one is taken, if the list has any.
             if (cbx_ucenik.SelectedIndex == -1 && cbx_ucenik.Items.Count > 0) cbx_ucenik.SelectedIndex = 0;
         }

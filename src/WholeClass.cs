@@ -571,13 +571,13 @@ namespace TeachersBook.Forms
                         {
                             cmd += ", IDNastavnaTema";
                             cmdVals += ", @p6";
-                            comm.Parameters.AddWithValue("@p6", IDT[cbx_tema.SelectedIndex].ToString());
+                            comm.Parameters.AddWithValue("@p6", IDT[cbx_tema.SelectedIndex]);
                         }
                         if (cbx_leson.SelectedIndex >= 0)
                         {
                             cmd += ", IDSadrzaj";
                             cmdVals += ", @p7";
-                            comm.Parameters.AddWithValue("@p7", IDL[cbx_leson.SelectedIndex].ToString());
+                            comm.Parameters.AddWithValue("@p7", IDL[cbx_leson.SelectedIndex]);
                         }
                         if (txt_pitanja.Text != "")
                         {
@@ -623,7 +623,7 @@ namespace TeachersBook.Forms
                                     {
                                         comm.CommandText = comand1 + comand2 + cmdEnd;
                                         con.Open();
-                                        int q = comm.ExecuteNonQuery();
+                                        comm.ExecuteNonQuery();
                                         con.Close();
                                         // Ocene is refilled after each insert so the lower grid
                                         // shows the new rows.
@@ -646,7 +646,7 @@ namespace TeachersBook.Forms
                                 {
                                     comm.CommandText = cmd + cmdVals + cmdEnd;
                                     con.Open();
-                                    int q = comm.ExecuteNonQuery();
+                                    comm.ExecuteNonQuery();
                                     con.Close();
                                     oceneTableAdapter.Fill(appData.Ocene);
                                 }
@@ -665,7 +665,7 @@ namespace TeachersBook.Forms
                             {
                                 comm.CommandText = cmd + cmdVals + cmdEnd;
                                 con.Open();
-                                int q = comm.ExecuteNonQuery();
+                                comm.ExecuteNonQuery();
                                 con.Close();
                                 oceneTableAdapter.Fill(appData.Ocene);
                             }
