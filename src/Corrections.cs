@@ -38,7 +38,6 @@ namespace TeachersBook.Forms
             this.tipOceneTableAdapter.Fill(this.appData.TipOcene);
             this.ucenikQueryTableAdapter.Fill(this.appData.UcenikQuery);
             this.oceneTableAdapter.Fill(this.appData.Ocene);
-            this.oceneTableAdapter.Fill(this.appData.Ocene);
         }
 
         private void advancedDataGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
