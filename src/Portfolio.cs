@@ -251,8 +251,9 @@ namespace TeachersBook.Forms
                         cmd.ExecuteNonQuery();
                     }
 
-                    // Reloading rebuilds the rows, which clears every "Selected" tick.
-                    populatemarks();
+                    // Reloading rebuilds the rows, which clears every "Selected" tick. It is posted to
+                    // run once the grid has finished this edit, as a new data source ends the edit again.
+                    BeginInvoke((MethodInvoker)populatemarks);
                 }
                 Cursor.Current = Cursors.Default;
             }

@@ -215,8 +215,9 @@ namespace TeachersBook.Forms
                         cmd.Parameters.AddWithValue("@id", advancedDataGridView.CurrentRow.Cells["ID"].Value);
                         cmd.ExecuteNonQuery();
                     }
-                    // Reloading drops all Selected ticks, just as after Show.
-                    populatemarks();
+                    // Reloading drops all Selected ticks, just as after Show. It waits for the
+                    // grid to finish this edit, as a new data source ends the edit again.
+                    BeginInvoke((MethodInvoker)populatemarks);
                 }
                 Cursor.Current = Cursors.Default;
             }

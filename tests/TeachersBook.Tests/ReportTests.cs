@@ -90,7 +90,7 @@ namespace TeachersBook.Tests
         }
 
         [Fact]
-        public void TickingTheDiaryColumnSavesIt()
+        public void TickingTheDiaryColumnSavesItAndSelectAllThenTicksTheRest()
         {
             Mark(1, "2024-03-02", questions: "Прво");
             Mark(1, "2024-03-03", questions: "Друго");
@@ -98,11 +98,15 @@ namespace TeachersBook.Tests
             Click(screen, "btn_show");
 
             grid.CurrentCell = RowOf(grid, "Pitanja", "Друго").Cells["EvidentiranoUDnevnik"];
-            grid.CurrentCell.Value = true;
+            grid.BeginEdit(true);
+            ((DataGridViewCheckBoxCell)grid.CurrentCell).EditingCellFormattedValue = true;
+            grid.EndEdit();
             Application.DoEvents();
+            Click(screen, "btn_SelectAll");
 
             Assert.Equal(new object[] { false, true }, Sql("SELECT EvidentiranoUDnevnik FROM Ocene ORDER BY ID").Select(r => r[0]));
             Assert.Equal(new[] { "Прво" }, Shown());
+            Assert.Equal(true, grid.Rows[0].Cells["Selected"].Value);
         }
 
         [Fact]
